@@ -156,6 +156,11 @@ namespace BrareVex
             SendKey("-");
         }
 
+        private void btnEqual_Click(object sender, EventArgs e)
+        {
+            SendKey("=");
+        }
+
         private void btnX_Click(object sender, EventArgs e)
         {
             SendKey("x");
@@ -983,6 +988,13 @@ namespace BrareVex
                 btnZ.Text = "্য";
                 btnSemicolon.Text = ":";
                 btnSingleQuote.Text = "\"";
+                btnComa.Text = "<";
+                btnFullstop.Text = ">";
+                btnForwardSlash.Text = "?";
+                btnBackSlash.Text = "|";
+                btnOpenSquareBracket.Text = "{";
+                btnCloseSquareBracket.Text = "}";
+                btnBackquote.Text = "~";
             }
             else
             {
@@ -1027,6 +1039,13 @@ namespace BrareVex
                 btnZ.Text = "্র";
                 btnSemicolon.Text = ";";
                 btnSingleQuote.Text = "'";
+                btnComa.Text = ",";
+                btnFullstop.Text = ".";
+                btnForwardSlash.Text = "/";
+                btnBackSlash.Text = "\\";
+                btnOpenSquareBracket.Text = "[";
+                btnCloseSquareBracket.Text = "]";
+                btnBackquote.Text = "`";
             }
 
         }
@@ -1238,6 +1257,7 @@ namespace BrareVex
                 btnComa.Text = ",";
                 btnFullstop.Text = ".";
                 btnForwardSlash.Text = "؟";
+                btnBackSlash.Text = "|";
             }
             else
             {
@@ -1255,7 +1275,7 @@ namespace BrareVex
                 btnZero.Text = "٠";
                 btnMinus.Text = "-";
                 btnEqual.Text = "=";
-                btnQ.Text = "ص";
+                btnQ.Text = "ض";
                 btnW.Text = "ص";
                 btnE.Text = "ث";
                 btnR.Text = "ق";
@@ -2153,7 +2173,7 @@ namespace BrareVex
             this.btnEqual.TabIndex = 18;
             this.btnEqual.Text = "=";
             this.btnEqual.UseVisualStyleBackColor = true;
-            this.btnEqual.Click += new System.EventHandler(this.btnPlus_Click);
+            this.btnEqual.Click += new System.EventHandler(this.btnEqual_Click);
             // 
             // btnMinus
             // 

@@ -1,7 +1,6 @@
+using System;
 using System.Net.Mail;
 using System.Windows.Forms;
-using WindowsInput;
-using WindowsInput.Native;
 using Tesseract;
 using System.Management;
 using System.Net.NetworkInformation;
@@ -30,5 +29,19 @@ namespace BrareVex
         /// Defaults to null in a default KeyInfo, so readers must handle null.
         /// </summary>
         public string Unicode { readonly get; set; }
+    }
+
+    internal static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Startup());
+        }
     }
 }

@@ -77,7 +77,7 @@ namespace BrareVex
             fullName = fullName.Trim();
 
             // Ensure at least two words (first name + last name)
-            string[] parts = fullName.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            string[] parts = fullName.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             // Words are split on the space character only, so "Jane\tDoe" counts as one word and
             // is rejected.
             if (parts.Length < 2)

@@ -1,10 +1,8 @@
-using BrareVex.Helpers;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Text.Json;
 using System.Timers;
 using System.Windows.Forms;
-using WindowsInput.Native;
 
 namespace BrareVex
 {
