@@ -3,7 +3,7 @@
 # loopback, and the SQLite database that stands in for SQL Server, made from the program's schema.
 set -e
 cd "$(dirname "$0")"
-dotnet build src/BrareVex.csproj -nologo -v q
+dotnet build src/BrareVex.csproj -nologo -v q -clp:ErrorsOnly
 app=src/bin/Debug/net48
 [ -f $app/users.db ] || sqlite3 $app/users.db < $app/Sql/dbo.users.Table.sql
 python3 stubs/geolocation/server.py 8788 2>/dev/null &

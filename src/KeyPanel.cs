@@ -41,8 +41,8 @@ namespace BrareVex
             {
                 Button btnKey = new Button();
                 btnKey.Font = new Font("Tahoma", 12F, FontStyle.Bold);
-                btnKey.Location = new Point(6 + i % columns * 56, 6 + i / columns * 56);
-                btnKey.Size = new Size(52, 52);
+                btnKey.Location = new Point(6 + i % columns * 64, 6 + i / columns * 56);
+                btnKey.Size = new Size(60, 52);
                 btnKey.TabStop = false;
                 btnKey.Tag = values[i];
                 btnKey.Text = labels[i];
@@ -51,7 +51,7 @@ namespace BrareVex
                 Controls.Add(btnKey);
             }
             AutoScaleMode = AutoScaleMode.None;
-            ClientSize = new Size(6 + columns * 56, 6 + (labels.Length + columns - 1) / columns * 56);
+            ClientSize = new Size(6 + columns * 64, 6 + (labels.Length + columns - 1) / columns * 56);
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             ShowIcon = false;
             StartPosition = FormStartPosition.CenterScreen;

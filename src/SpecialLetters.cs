@@ -1,3 +1,5 @@
+using System;
+
 namespace BrareVex
 {
     /// <summary>
@@ -10,7 +12,7 @@ namespace BrareVex
         static InputSimulatorEx.InputSimulator sim = new InputSimulatorEx.InputSimulator();
 
         public SpecialLetters(OnscreenKeyboard keyboard, string title, string[] letters)
-            : base(title, 7, letters, letters, sim.Keyboard.TextEntry)
+            : base(title, Math.Min(7, letters.Length), letters, letters, sim.Keyboard.TextEntry)
         {
             FormClosed += (sender, e) => keyboard.Show();
         }
