@@ -5,7 +5,7 @@ set -e
 cd "$(dirname "$0")"
 dotnet build tests/BrareVex.Tests -nologo -v q -clp:ErrorsOnly
 out=tests/BrareVex.Tests/bin/Debug/net48
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+runner=$(dotnet nuget locals global-packages -l | sed "s/^global-packages: //")xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 rm -f $out/results.xml
 xvfb-run -a sh -c "openbox & sleep 1; mono $runner $out/BrareVex.Tests.dll -noshadow -xml $out/results.xml" || true
 python3 - $out/results.xml <<'PY'
