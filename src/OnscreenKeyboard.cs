@@ -210,18 +210,21 @@ namespace BrareVex
         }
 
         /// <summary>
-        /// Sends one key in SendKeys syntax with at most one modifier prefix. Precedence is fn,
-        /// then ctrl, then alt, then shift, and when several are on only the first applies. With
-        /// ctrl on, "c" goes out as "^c"; with alt as "%c"; with shift as "+c"; with fn as "{c}". A
-        /// key already in braces gets the prefix in front, so shift turns "{BS}" into "+{BS}".
+        /// Sends one key in SendKeys syntax with at most one modifier prefix. With fn on, a
+        /// number-row key presses F1 to F12 and fn changes no other key. Then ctrl, alt and shift
+        /// come in that order, and when several are on only the first applies: "c" goes out as
+        /// "^c", "%c" or "+c". A key already in braces gets the prefix in front, so shift turns
+        /// "{BS}" into "+{BS}". In Bengali and Arabic, a letter or number-row key with no ctrl or
+        /// alt types its label instead. In English, caps lock sends a letter with shift.
         /// </summary>
         public void SendKey(string c)
         {
-            if (fn)
+            int row = "1234567890-=".IndexOf(c);
+            Button key = row >= 0 ? new[] { btnOne, btnTwo, btnThree, btnFour, btnFive, btnSix, btnSeven, btnEight, btnNine, btnZero, btnMinus, btnEqual }[row]
+                : Controls["btn" + c.ToUpper()] as Button;
+            if (fn && row >= 0)
             {
-
-                SendKeys.Send("{" + c + "}");
-
+                sim.Keyboard.KeyPress(InputSimulatorEx.Native.VirtualKeyCode.F1 + row);
             }
             else if (ctrl)
             {
@@ -233,7 +236,12 @@ namespace BrareVex
             {
                 SendKeys.Send("%" + c);
             }
-            else if (shift)
+            else if (!rdoEnglish.Checked && key != null)
+            {
+                // "&&" in a label shows one ampersand.
+                sim.Keyboard.TextEntry(key.Text.Replace("&&", "&"));
+            }
+            else if (shift || caps && char.IsLetter(c, 0))
             {
                 SendKeys.Send("+" + c);
             }
@@ -834,7 +842,8 @@ namespace BrareVex
         private void btnCaps_Click(object sender, EventArgs e)
         {
             // Only the English layout reacts; in Bengali or Arabic the click does nothing. It
-            // changes the letter, semicolon and quote labels and leaves shift as it is.
+            // changes the letter, semicolon and quote labels and leaves shift as it is. While it
+            // is on, SendKey sends the letter keys as capitals.
             if (rdoEnglish.Checked)
             {
                 caps = !caps;
@@ -939,8 +948,7 @@ namespace BrareVex
 
         /// <summary>
         /// Relabels the keys for Bengali in the current shift state and sets fn to false. The
-        /// letter and number keys send their fixed Latin letter or digit through SendKey, so these
-        /// labels change what those keys show, not what they send.
+        /// letter and number keys type these labels through SendKey.
         /// </summary>
         public void DefaultBengaliLayout()
         {
@@ -1202,8 +1210,8 @@ namespace BrareVex
 
         /// <summary>
         /// Arabic labels for the current shift state; also sets fn to false. Keys that type their
-        /// own label enter these characters; unshifted, btnComa types "و". Letter keys still send
-        /// Latin letters through SendKey.
+        /// own label enter these characters; unshifted, btnComa types "و". The letter and number
+        /// keys type their labels through SendKey.
         /// </summary>
         public void ArabicLayout()
         {

@@ -112,24 +112,31 @@ namespace BrareVex.Tests
             name.Focus();
             Pump();
             Click(keyboard, "rdoEnglish");
-            Click(keyboard, "btnH");
-            Click(keyboard, "btnI");
-            Click(keyboard, "btnShiftLeft");
-            Click(keyboard, "btnA");
-            Click(keyboard, "btnShiftLeft");
-            Click(keyboard, "btnEqual");
+            foreach (string key in new[] { "btnH", "btnI", "btnShiftLeft", "btnA", "btnShiftLeft", "btnCaps", "btnB", "btnEqual", "btnCaps",
+                "btnFn", "btnOne", "btnFn", "btnC" })
+            {
+                Click(keyboard, key);
+            }
+            // Arabic and Bengali letter and number keys type their labels; shifted 7 shows "&&".
             Click(keyboard, "rdoArabic");
-            Click(keyboard, "btnComa");
+            foreach (string key in new[] { "btnComa", "btnQ", "btnOne", "btnShiftLeft", "btnSeven", "btnShiftLeft" })
+            {
+                Click(keyboard, key);
+            }
             Click(keyboard, "rdoBengali");
-            Click(keyboard, "btnSpecialLetters");
+            foreach (string key in new[] { "btnJ", "btnF", "btnOne", "btnSpecialLetters" })
+            {
+                Click(keyboard, key);
+            }
             Click(Window<BengaliSpecialLetters>().Controls[0]);
             Window<BengaliSpecialLetters>().Close();
             Pump();
-            Assert.Equal("hiA=وআ", name.Text);
+            Assert.Equal("hiAB=cوض١&কা১আ", name.Text);
             Click(keyboard, "btnLeft");
             Click(keyboard, "btnLeft");
+            Click(keyboard, "btnDel");
             Click(keyboard, "btnBackspace");
-            Assert.Equal("hiAوআ", name.Text);
+            Assert.Equal("hiAB=cوض١&কআ", name.Text);
         }
     }
 }
