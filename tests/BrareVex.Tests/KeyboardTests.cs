@@ -111,20 +111,10 @@ namespace BrareVex.Tests
             rate.Activate();
             name.Focus();
             Pump();
-            Click(keyboard, "rdoEnglish");
-            foreach (string key in new[] { "btnH", "btnI", "btnShiftLeft", "btnA", "btnShiftLeft", "btnCaps", "btnB", "btnEqual", "btnCaps",
-                "btnFn", "btnOne", "btnFn", "btnC" })
-            {
-                Click(keyboard, key);
-            }
-            // Arabic and Bengali letter and number keys type their labels; shifted 7 shows "&&".
-            Click(keyboard, "rdoArabic");
-            foreach (string key in new[] { "btnComa", "btnQ", "btnOne", "btnShiftLeft", "btnSeven", "btnShiftLeft" })
-            {
-                Click(keyboard, key);
-            }
-            Click(keyboard, "rdoBengali");
-            foreach (string key in new[] { "btnJ", "btnF", "btnOne", "btnSpecialLetters" })
+            // Arabic and Bengali letter and number keys type their labels; Arabic's shifted 7 shows "&&".
+            foreach (string key in new[] { "rdoEnglish", "btnH", "btnI", "btnShiftLeft", "btnA", "btnShiftLeft", "btnCaps", "btnB", "btnEqual", "btnCaps",
+                "btnFn", "btnOne", "btnFn", "btnC", "rdoArabic", "btnComa", "btnQ", "btnOne", "btnShiftLeft", "btnSeven", "btnShiftLeft",
+                "rdoBengali", "btnJ", "btnF", "btnOne", "btnSpecialLetters" })
             {
                 Click(keyboard, key);
             }
