@@ -925,7 +925,7 @@ namespace BrareVex
 
                 using (SqlConnection conn = new SqlConnection("Server=(local)\\SQLEXPRESS;database=" + DatabaseName + ";integrated security=SSPI;"))
                 {
-                    StreamReader dbstreamReader = new StreamReader("db_schema.txt");
+                    using StreamReader dbstreamReader = new StreamReader("db_schema.txt");
                     string script = "";
 
                     string script_database_schema = System.IO.File.ReadAllText("db_schema.txt") + Environment.NewLine;
@@ -1001,8 +1001,7 @@ namespace BrareVex
                     cmd.CommandText = sql;
                     using (SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.SingleRow))
                     {
-                        dr.Read();
-                        retval = dr[0];
+                        retval = dr.Read() ? dr[0] : null;
                         dr.Close();
                         return retval;
                     }
@@ -1023,7 +1022,7 @@ namespace BrareVex
                     {
                         cmd.Connection = conn;
                         cmd.CommandText = sql;
-                        return cmd.ExecuteReader(CommandBehavior.SingleRow);
+                        return cmd.ExecuteReader(CommandBehavior.SingleRow | CommandBehavior.CloseConnection);
                     }
                 }
                 catch (SqlException ex)
@@ -1172,7 +1171,7 @@ namespace BrareVex
             {
                 return false;
             }
-            return false;
+            return true;
         }
 
         public static async Task<DataRow> RowAsync(string sql)
@@ -1364,10 +1363,10 @@ namespace BrareVex
             {
                 try
                 {
-                    SqlConnection conn = new SqlConnection(GetConnectionString());
+                    using SqlConnection conn = new SqlConnection(GetConnectionString());
                     conn.Open();
 
-                    SqlCommand cmd = new SqlCommand();
+                    using SqlCommand cmd = new SqlCommand();
                     cmd.Connection = conn;
                     cmd.CommandType = CommandType.Text;
                     cmd.CommandText = sql;
@@ -1412,14 +1411,14 @@ namespace BrareVex
             {
                 try
                 {
-                    SqlConnection conn = new SqlConnection(GetConnectionString());
+                    using SqlConnection conn = new SqlConnection(GetConnectionString());
                     conn.Open();
 
-                    SqlCommand cmd = new SqlCommand();
+                    using SqlCommand cmd = new SqlCommand();
                     cmd.Connection = conn;
                     cmd.CommandType = CommandType.Text;
                     cmd.CommandText = sql;
-                    insert_id = (long)cmd.ExecuteScalar();
+                    insert_id = Convert.ToInt64(cmd.ExecuteScalar());
 
                     conn.Close();
                 }
@@ -1439,7 +1438,7 @@ namespace BrareVex
                 {
                     cmd.CommandType = CommandType.Text;
                     cmd.CommandText = sql;
-                    insert_id = (long)cmd.ExecuteScalar();
+                    insert_id = Convert.ToInt64(cmd.ExecuteScalar());
                 }
                 catch (SqlException)
                 {
@@ -1538,7 +1537,7 @@ namespace BrareVex
 
             try
             {
-                cmd.Connection = conn;
+                cmd.Connection ??= conn;
                 cmd.CommandText = sql;
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 dt.Locale = CultureInfo.InvariantCulture;
@@ -1585,7 +1584,7 @@ namespace BrareVex
 
             try
             {
-                cmd.Connection = conn;
+                cmd.Connection ??= conn;
                 cmd.CommandText = sql;
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 dt.Locale = CultureInfo.InvariantCulture;
@@ -1636,12 +1635,12 @@ namespace BrareVex
         public DataTable DML3(string sql)
         {
             DataTable dt = new DataTable();
-            if (sql.Contains("select"))
+            if (sql.IndexOf("select", StringComparison.OrdinalIgnoreCase) >= 0)
             {
 
                 try
                 {
-                    SqlConnection conn = new SqlConnection(GetConnectionString());
+                    using SqlConnection conn = new SqlConnection(GetConnectionString());
                     conn.Open();
 
                     using (SqlCommand cmd = new SqlCommand()
@@ -1671,7 +1670,7 @@ namespace BrareVex
         public DataTable REM_DML(string sql)
         {
             DataTable dt = new DataTable();
-            if (sql.Contains("select"))
+            if (sql.IndexOf("select", StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 try
                 {

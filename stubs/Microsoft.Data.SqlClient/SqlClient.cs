@@ -111,7 +111,7 @@ namespace Microsoft.Data.SqlClient
         {
             using (SqliteCommand command = Command())
             {
-                return SqlException.Run(() => new SqlDataReader(command.ExecuteReader()));
+                return SqlException.Run(() => new SqlDataReader(command.ExecuteReader(behavior)));
             }
         }
 

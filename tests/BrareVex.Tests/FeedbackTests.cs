@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Microsoft.Data.SqlClient;
 using Xunit;
 
 namespace BrareVex.Tests
@@ -96,6 +97,38 @@ namespace BrareVex.Tests
                     geolocation.Kill();
                     File.Delete(database);
                 }
+            }
+        }
+
+        [Fact]
+        public void TheDatabaseHelpersRunTheirSqlOnTheCallersConnection_AndGiveItsResults()
+        {
+            string database = Path.GetTempFileName();
+            try
+            {
+                Properties.Settings.Default["CONNECTION_ID_1"] = "Data Source=" + database;
+                MSSQL.ExecuteQuery(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(Rate).Assembly.Location), "Sql", "dbo.users.Table.sql")));
+                MSSQL db = new MSSQL();
+                Assert.Empty(Answering(() =>
+                {
+                    // A plain insert gives no id; a query with no row gives no field.
+                    Assert.Equal(0L, db.Insert("insert into users (mac, rate) values ('m1', 3)"));
+                    Assert.Null(db.SingleRowField("select rate from users where mac = 'm2'"));
+                    Assert.Equal(3, db.DML3("SELECT rate FROM users").Rows[0]["rate"]);
+                    using (SqlConnection conn = new SqlConnection(MSSQL.GetConnectionString()))
+                    {
+                        conn.Open();
+                        SqlCommand cmd = new SqlCommand { Connection = conn };
+                        Assert.Single(db.Select(cmd, "select * from users").Rows);
+                        Assert.Single(db.DML(cmd, "select * from users").Rows);
+                        Assert.True(MSSQL.Delete(cmd, "delete from users", true));
+                    }
+                }));
+                Assert.Empty(MSSQL.Select("select * from users", true).Rows);
+            }
+            finally
+            {
+                File.Delete(database);
             }
         }
 

@@ -68,6 +68,15 @@ namespace BrareVex.Tests
         /// </summary>
         protected static List<string> ClickAnswering(Form form, string name)
         {
+            return Answering(() => Click(form, name));
+        }
+
+        /// <summary>
+        /// Runs the action while each message box that it brings up is answered Yes, or else OK,
+        /// and returns the messages in order.
+        /// </summary>
+        protected static List<string> Answering(Action action)
+        {
             List<string> messages = new List<string>();
             HashSet<Form> answered = new HashSet<Form>();
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
@@ -85,7 +94,7 @@ namespace BrareVex.Tests
                     }
                 };
                 timer.Start();
-                Click(form, name);
+                action();
             }
             return messages;
         }
