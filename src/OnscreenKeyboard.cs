@@ -44,6 +44,7 @@ namespace BrareVex
         {
             InitializeComponent();
             this.English = English;
+            rdoEnglish.Checked = English;
         }
         /// <summary>
         /// Sticky modifier toggles. Only the Ctrl and Alt click handlers assign ctrl and alt, so
@@ -781,6 +782,16 @@ namespace BrareVex
             sim.Keyboard.KeyPress(InputSimulatorEx.Native.VirtualKeyCode.INSERT);
         }
 
+        private void btnWin_Click(object sender, EventArgs e)
+        {
+            sim.Keyboard.KeyPress(InputSimulatorEx.Native.VirtualKeyCode.LWIN);
+        }
+
+        private void btnPro_Click(object sender, EventArgs e)
+        {
+            sim.Keyboard.KeyPress(InputSimulatorEx.Native.VirtualKeyCode.APPS);
+        }
+
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MessageBox.Show("Developed By Sample Software Ltd.\nEmail : info@sample-software.example\nContact : 0000000000\nSample City");
@@ -798,9 +809,14 @@ namespace BrareVex
 
         private void btnFn_Click(object sender, EventArgs e)
         {
-            // Toggles function mode and clears shift. The number row is labelled F1 to F12 while
-            // fn is on and shows plain digits when it is off. Any layout redraw sets fn back to
-            // false.
+            // Toggles function mode and clears shift, redrawing the layout unshifted if shift was
+            // on. The number row is labelled F1 to F12 while fn is on and shows plain digits when
+            // it is off. Any layout redraw sets fn back to false.
+            if (shift)
+            {
+                shift = false;
+                Keypad_Load(sender, e);
+            }
             fn = !fn;
             shift = false;
             if (fn)
@@ -953,6 +969,7 @@ namespace BrareVex
         public void DefaultBengaliLayout()
         {
             fn = false;
+            btnFn.BackColor = SystemColors.Control;
             if (shift)
             {
                 btnShiftLeft.BackColor = SystemColors.ControlDark;
@@ -1071,6 +1088,7 @@ namespace BrareVex
         public void EnglishLayout()
         {
             fn = false;
+            btnFn.BackColor = SystemColors.Control;
             if (shift)
             {
                 btnShiftLeft.BackColor = SystemColors.ControlDark;
@@ -1216,6 +1234,7 @@ namespace BrareVex
         public void ArabicLayout()
         {
             fn = false;
+            btnFn.BackColor = SystemColors.Control;
             if (shift == true)
             {
                 btnShiftLeft.BackColor = SystemColors.ControlDark;
@@ -2313,7 +2332,7 @@ namespace BrareVex
             this.btnWin.TabIndex = 19;
             this.btnWin.Text = "Win";
             this.btnWin.UseVisualStyleBackColor = true;
-            this.btnWin.Click += new System.EventHandler(this.btnCtrl_Click);
+            this.btnWin.Click += new System.EventHandler(this.btnWin_Click);
             // 
             // btnPro
             // 
@@ -2325,7 +2344,7 @@ namespace BrareVex
             this.btnPro.TabIndex = 13;
             this.btnPro.Text = "Pro";
             this.btnPro.UseVisualStyleBackColor = true;
-            this.btnPro.Click += new System.EventHandler(this.btnRight_Click);
+            this.btnPro.Click += new System.EventHandler(this.btnPro_Click);
             // 
             // btnSpace
             // 

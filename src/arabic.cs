@@ -27,7 +27,7 @@ namespace BrareVex
             { Keys.D8, "٨" },
             { Keys.D9, "٩" },
             { Keys.OemMinus, "-" },
-            { Keys.Oemplus, "+" },
+            { Keys.Oemplus, "=" },
             { Keys.Q, "ض" },
             { Keys.W, "ص" },
             { Keys.E, "ث" },
@@ -51,7 +51,7 @@ namespace BrareVex
             { Keys.L, "م" },
             { Keys.Oem1, "ك" },
             { Keys.Oem7, "ط" },
-            { Keys.OemBackslash, @"\" },
+            { Keys.Oem5, @"\" },
             { Keys.Z, "ئ" },
             { Keys.X, "ء" },
             { Keys.C, "ؤ" },
@@ -66,8 +66,7 @@ namespace BrareVex
 
         /// <summary>
         /// Holds the same set of keys as NormalKeys, so a key found in one is found in the other.
-        /// Several values are lone combining diacritics that attach to the preceding character, and
-        /// Oemplus gives "+" in both tables.
+        /// Several values are lone combining diacritics that attach to the preceding character.
         /// </summary>
         public static readonly Dictionary<Keys, string> ShiftKeys = new()
         {
@@ -107,7 +106,7 @@ namespace BrareVex
             { Keys.L, "/" },
             { Keys.Oem1, ":" },
             { Keys.Oem7, "\"" },
-            { Keys.OemBackslash, "|" },
+            { Keys.Oem5, "|" },
             { Keys.Z, "~" },
             { Keys.X, "ْ" },
             { Keys.C, "}" },

@@ -65,7 +65,8 @@ namespace InputSimulatorEx
                     }
                     TextEntry("");
                     break;
-                // Insert, Print Screen and F1 to F12 change nothing in a text box.
+                // Insert, Print Screen, the Windows and menu keys and F1 to F12 change nothing in a
+                // text box.
             }
         }
     }
@@ -85,6 +86,8 @@ namespace InputSimulatorEx.Native
         INSERT,
         DELETE,
         DIVIDE,
+        LWIN,
+        APPS,
         F1,
         F2,
         F3,

@@ -112,7 +112,8 @@ namespace BrareVex.Tests
             name.Focus();
             Pump();
             // Arabic and Bengali letter and number keys type their labels; Arabic's shifted 7 shows "&&".
-            foreach (string key in new[] { "rdoEnglish", "btnH", "btnI", "btnShiftLeft", "btnA", "btnShiftLeft", "btnCaps", "btnB", "btnEqual", "btnCaps",
+            // Win leaves the keys after it plain.
+            foreach (string key in new[] { "rdoEnglish", "btnWin", "btnH", "btnI", "btnShiftLeft", "btnA", "btnShiftLeft", "btnCaps", "btnB", "btnEqual", "btnCaps",
                 "btnFn", "btnOne", "btnFn", "btnC", "rdoArabic", "btnComa", "btnQ", "btnOne", "btnShiftLeft", "btnSeven", "btnShiftLeft",
                 "rdoBengali", "btnJ", "btnF", "btnOne", "btnSpecialLetters" })
             {
