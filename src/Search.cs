@@ -26,12 +26,13 @@ namespace BrareVex
         }
         public void SetWord(string word)
         {
+            this.word = word;
             txtSearch.Text = word;
         }
         private void Search_Load(object sender, EventArgs e)
         {
-            // Load runs on first show and copies the constructor's word into the box, so text set
-            // by SetWord before then is replaced.
+            // Load runs on first show and copies the word of the constructor, or of a later
+            // SetWord, into the box.
             txtSearch.Text = word;
         }
         

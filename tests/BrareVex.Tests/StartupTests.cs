@@ -26,15 +26,19 @@ namespace BrareVex.Tests
         }
 
         [Fact]
-        public void SearchShowsTheConstructorsWordOnLoad_ThenTheWordSetAfter()
+        public void SearchShowsTheConstructorsWordOnLoad_OrTheWordSetBeforeOrAfter()
         {
             Search search = new Search("kitab");
-            search.SetWord("before load");
             search.Show();
             Pump();
             Assert.Equal("kitab", Label(search, "txtSearch"));
             search.SetWord("boi");
             Assert.Equal("boi", Label(search, "txtSearch"));
+            search = new Search("kitab");
+            search.SetWord("before load");
+            search.Show();
+            Pump();
+            Assert.Equal("before load", Label(search, "txtSearch"));
         }
     }
 }
