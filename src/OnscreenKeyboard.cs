@@ -59,7 +59,7 @@ namespace BrareVex
         /// language itself. Its three branches repeat the radio handlers, with codes 1 English, 2
         /// Bengali and 3 Arabic.
         /// </summary>
-        private void Keypad_Load(object sender, EventArgs e)
+        private void OnscreenKeyboard_Load(object sender, EventArgs e)
         {
             if (rdoBengali.Checked)
             {
@@ -815,7 +815,7 @@ namespace BrareVex
             if (shift)
             {
                 shift = false;
-                Keypad_Load(sender, e);
+                OnscreenKeyboard_Load(sender, e);
             }
             fn = !fn;
             shift = false;
@@ -953,7 +953,7 @@ namespace BrareVex
         {
 
             // Same order as the English handler: labels, then font, then the Startup state.
-            // Language code 2 is Bengali, as in Keypad_Load.
+            // Language code 2 is Bengali, as in OnscreenKeyboard_Load.
             DefaultBengaliLayout();
             Font style = new Font("SolaimanLipi", 16F, FontStyle.Bold);
             SetFontForAllControls(this, style);
@@ -2515,7 +2515,7 @@ namespace BrareVex
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Shadhin OnScreen Keyboard";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.Keypad_Load);
+            this.Load += new System.EventHandler(this.OnscreenKeyboard_Load);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnscreenKeyboard_MouseDown);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnscreenKeyboard_MouseMove);
             this.contextMenuStrip1.ResumeLayout(false);
