@@ -368,21 +368,17 @@ namespace BrareVex
                 {
                     conn.Open();
 
-                    string Q = "";
-
                     using (SqlCommand cmd = new SqlCommand())
                     {
                         try
                         {
                             cmd.Connection = conn;
                             cmd.CommandTimeout = 999999;
-                            Q = Query;
-                            foreach (string Command in GetCommands(Q))
+                            foreach (string Command in GetCommands(Query))
                             {
                                 cmd.CommandText = Command;
                                 cmd.ExecuteNonQuery();
                             }
-                            Q = Q + "\n";
                         }
                         catch (Exception ex)
                         {
@@ -407,20 +403,17 @@ namespace BrareVex
                 {
                     conn.Open();
 
-                    string Q = "";
                     using (SqlCommand cmd = new SqlCommand())
                     {
                         try
                         {
                             cmd.Connection = conn;
                             cmd.CommandTimeout = 999999;
-                            Q = Query;
-                            foreach (string Command in GetCommands(Q))
+                            foreach (string Command in GetCommands(Query))
                             {
                                 cmd.CommandText = Command;
                                 cmd.ExecuteNonQuery();
                             }
-                            Q = Q + "\n";
                         }
                         catch (Exception ex)
                         {
@@ -469,7 +462,6 @@ namespace BrareVex
                                 cmd.CommandText = Command;
                                 cmd.ExecuteNonQuery();
                             }
-                            Q = Q + "\n";
                         }
                         catch (Exception ex)
                         {
@@ -529,7 +521,6 @@ namespace BrareVex
                                 cmd.CommandText = Command;
                                 cmd.ExecuteNonQuery();
                             }
-                            Q = Q + "\n";
                         }
                         catch (Exception ex)
                         {
@@ -925,11 +916,8 @@ namespace BrareVex
 
                 using (SqlConnection conn = new SqlConnection("Server=(local)\\SQLEXPRESS;database=" + DatabaseName + ";integrated security=SSPI;"))
                 {
-                    using StreamReader dbstreamReader = new StreamReader("db_schema.txt");
-                    string script = "";
-
                     string script_database_schema = System.IO.File.ReadAllText("db_schema.txt") + Environment.NewLine;
-                    using (SqlCommand cmd = new SqlCommand(script + script_database_schema, conn))
+                    using (SqlCommand cmd = new SqlCommand(script_database_schema, conn))
                     {
                         conn.Open();
                         cmd.ExecuteNonQuery();
